@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class EnemyScript : MonoBehaviour
+{
+    public bool death;
+    public int random;
+}
