@@ -11,8 +11,8 @@ detect.SendMessage("Start");
 foreach (string distance in args)
 {
     player.transform.position = new(float.Parse(distance), 0, 0);
-    detect.SendMessage("Update");
     detect.SendMessage("OnTriggerStay", player);
+    detect.SendMessage("Update");
     if (detect.navFollow.enabled)
     {
         detect.navFollow.SendMessage("Update");

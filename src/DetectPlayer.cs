@@ -32,6 +32,7 @@ public class DetectPlayer : MonoBehaviour
     {
         if (other.gameObject.tag == "Player" && enemyScript.death == false)
         {
+            player = other.gameObject;
             distance = Vector3.Distance(enemy.position, player.transform.position);
             anim.SetBool("Run", true);
             navFollow.enabled = true;

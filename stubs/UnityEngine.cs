@@ -42,7 +42,6 @@ public class Transform : Component
     public Transform parent;
     public Vector3 position;
 
-    // Facing is the renderer's.
     public void LookAt(Vector3 target)
     {
     }
